@@ -4,11 +4,10 @@ public class FailCollider : MonoBehaviour {
 	MonoBehaviour[] scripts;
 	void OnTriggerEnter (Collider col) {
 		if(col.gameObject.CompareTag("Player")){
-			GamePlayScript script = FindObjectOfType<GamePlayScript>();
-			script.ShowGameOver();
+			FindObjectOfType<GamePlayScript>().ShowGameOver();
 			// Switching off every camera script stops camera movement and control.
-			foreach(MonoBehaviour script2 in Camera.main.GetComponents<MonoBehaviour>()){
-				script2.enabled = false;
+			foreach(MonoBehaviour script in Camera.main.GetComponents<MonoBehaviour>()){
+				script.enabled = false;
 			}
 		}
 	}
