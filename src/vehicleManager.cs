@@ -23,13 +23,13 @@ public class vehicleManager : MonoBehaviour {
 		selectedCar = car - 1;
 		Cars [selectedCar].SetActive (true);
 
-		playerCar = Cars [selectedCar].gameObject;
+		playerCar = Cars [selectedCar];
 		// The VehicleController and BrakeLight must sit on the car's first child.
-		GetComponent<VehicleStandardInput>().target = Cars[selectedCar].gameObject.transform.GetChild (0).GetComponent<VehicleController> ();
+		GetComponent<VehicleStandardInput>().target = Cars[selectedCar].transform.GetChild (0).GetComponent<VehicleController> ();
 
-		brakelight = playerCar.transform.GetChild (0).transform.FindChild("BrakeLight").gameObject;
+		brakelight = playerCar.transform.GetChild (0).FindChild("BrakeLight").gameObject;
 
-		GetComponent<VehicleStandardInput>().Brakelights = playerCar.transform.GetChild (0).transform.FindChild("BrakeLight").gameObject;
+		GetComponent<VehicleStandardInput>().Brakelights = playerCar.transform.GetChild (0).FindChild("BrakeLight").gameObject;
 
 	}
 

@@ -9,7 +9,6 @@ namespace UnityEngine {
 		public bool activeSelf;
 		public Transform transform;
 		internal List<Component> components = new ();
-		public GameObject gameObject => this;
 		public GameObject (string name) { this.name = name; transform = AddComponent<Transform> (); }
 		public bool CompareTag (string tag) => this.tag == tag;
 		public void SetActive (bool value) => activeSelf = value;
